@@ -37,6 +37,7 @@ namespace taskScan
 			timer.Interval =3600*0.5*1000;//每0.5小时刷新数据表一次
 			timer.Elapsed += new ElapsedEventHandler(timer_Elapsed);
 			timer.Start();
+			_status = EggStatus.Running;
 			
 			//进行数据通知
 			this.EggDataEvent.Invoke(this, new EggDataEventArgs("TaskScan", "TaskRecord"));
@@ -44,6 +45,8 @@ namespace taskScan
 
 		public void _Stop()
 		{
+			timer.Stop();
+			_status = EggStatus.Stopped;
 		}
 
 		/// <summary>
